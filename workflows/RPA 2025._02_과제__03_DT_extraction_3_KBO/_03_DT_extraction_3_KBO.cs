@@ -1,0 +1,8 @@
+using System.Activities;
+
+namespace RPA_2025._02_과제
+{
+    public class _03_DT_extraction_3_KBO : Activity
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Activities;
+
+namespace RPA_2025._02_과제
+{
+    public class _04_문자열_가공_3_네이버_쇼핑_네이버플러스_ : Activity
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Activities;
+
+namespace RPA_2025
+{
+    public class Main : Activity
+    {
+    }
+}
